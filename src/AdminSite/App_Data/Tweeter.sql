@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS TweeterInterval (Id INTEGER PRIMARY KEY, Interval INTEGER, Formula TEXT, IsActive BOOLEAN);
